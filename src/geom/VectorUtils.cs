@@ -22,7 +22,7 @@ namespace pumpkin.geom
 		
 		public static Vector3 Interpolate( Vector3 p1, Vector3 p2, float amt )
 		{
-			return new Vector3(p2.x + (p1.x - p2.x) * amt , 0f, p2.y + (p1.y - p2.y) * amt);
+			return new Vector3(p2.x + (p1.x - p2.x) * amt , 0f, p2.z + (p1.z - p2.z) * amt);
 		}
 		
 		/// <summary>
