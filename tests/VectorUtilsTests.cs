@@ -14,7 +14,7 @@ public class VectorUtilsTests
 	[Fact]
 	public void InterpolateGoesFromP2TowardP1()
 	{
-		var v = VectorUtils.Interpolate( new Vector3( 0, 9, 10 ), new Vector3( 4, 1, 2 ), 0.25f );
+		var v = VectorUtils.Interpolate( new Vector3( 0, 5, 10 ), new Vector3( 4, 1, 2 ), 0.25f );
 		Assert.Equal( ( 3f, 0f, 4f ), ( v.x, v.y, v.z ) );
 	}
 
