@@ -4,10 +4,6 @@ namespace pumpkin.geom
 {
 	public class VectorUtils
 	{
-		public VectorUtils()
-		{
-		}
-
 		/// <summary>
 		/// Returns the sum with y forced to 0, so (1,5,2)+(3,4,1) gives (4,0,3).
 		/// </summary>

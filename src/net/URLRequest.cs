@@ -30,10 +30,6 @@ namespace pumpkin.net
 	
 	public class URLRequestMethod
 	{
-		public URLRequestMethod ()
-		{
-		}
-		
 		/// <summary>
 		/// Static fields, not constants, so assigning them changes every later default request
 		/// method.
